@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class Coins : MonoBehaviour
+{
+    void Update()
+	
+    {
+      transform.Rotate( new Vector3(0, transform.rotation.y + 150 * Time.deltaTime, 0) ); 
+    }
+	
+	void OnTriggerEnter (Collider other)
+	
+	{
+	  // Only colliders tagged Player collect the coin. Other triggers leave it.
+	  if(other.tag == "Player")
+	  {
+        Destroy(gameObject);
+	  }
+	}
+}
