@@ -37,10 +37,10 @@ public class ItemManager : MonoBehaviour
         _GameManager = GameObject.Find("_GameManager");
         _StaticManager = GameObject.Find("_StaticManager");
 
-        // These reads replace the 20 set above. With no saved key, GetInt returns 0, so a first
-        // run starts with no items.
-        bc = PlayerPrefs.GetInt("bc");
-        zc = PlayerPrefs.GetInt("zc");
+        // These reads keep the 20 set above as the default, so a first run with no saved key
+        // starts with 20 of each item.
+        bc = PlayerPrefs.GetInt("bc", bc);
+        zc = PlayerPrefs.GetInt("zc", zc);
 
     }
 

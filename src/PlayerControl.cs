@@ -73,7 +73,7 @@ public class PlayerControl : MonoBehaviour
         }
 
 
-        if ((GameManager.lv >= 31) && (GameManager.lv < 39))
+        if ((GameManager.lv >= 31) && (GameManager.lv < 40))
         {
             if (GameManager.time == 70)
             {
@@ -97,7 +97,7 @@ public class PlayerControl : MonoBehaviour
                 PlayerEx.renderer.material.mainTexture = PlayerEx3;
             }
         }
-        if ((GameManager.lv >= 41) && (GameManager.lv < 49))
+        if ((GameManager.lv >= 41) && (GameManager.lv < 50))
         {
             if (GameManager.time == 70)
             {
@@ -121,7 +121,7 @@ public class PlayerControl : MonoBehaviour
                 PlayerEx.renderer.material.mainTexture = PlayerEx3;
             }
         }
-        if ((GameManager.lv >= 51) && (GameManager.lv < 59))
+        if ((GameManager.lv >= 51) && (GameManager.lv < 60))
         {
             if (GameManager.time == 80)
             {

@@ -1,0 +1,111 @@
+// Stand-in for the Unity engine, not Unity itself: time, input, application, prefs, physics, GUI and
+// the small settings the scripts touch. The host sets what Input reads through Host.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public static class Time
+    {
+        public static float timeScale = 1;
+        public static float time => (float)Host.time;
+        public static float deltaTime { get; internal set; }
+    }
+
+    public sealed class WaitForSeconds
+    {
+        internal readonly float seconds;
+
+        public WaitForSeconds(float seconds) { this.seconds = seconds; }
+    }
+
+    public enum KeyCode { None, Escape }
+
+    public enum RuntimePlatform { LinuxPlayer, Android }
+
+    public static class Input
+    {
+        public static bool GetMouseButtonDown(int button) => button == 0 && Host.PointerDown;
+        public static bool GetMouseButton(int button) => button == 0 && Host.PointerHeld;
+        public static Vector3 mousePosition => Host.Pointer;
+        public static bool GetKeyDown(KeyCode key) => Host.KeysDown.Contains(key);
+        public static Vector3 acceleration => Host.Tilt;
+        public static float GetAxis(string axisName) => 0;
+    }
+
+    public static class Application
+    {
+        public static int targetFrameRate;
+        public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
+        /// <summary>Settable here, by the host and the tests.</summary>
+        public static string persistentDataPath =
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ball-maze");
+
+        /// <summary>The scene is swapped at the end of the frame.</summary>
+        public static void LoadLevel(string name) => Host.pendingLoad = name;
+        public static void OpenURL(string url) => Host.Say("open " + url);
+    }
+
+    /// <summary>Ints in memory for the life of the process.</summary>
+    public static class PlayerPrefs
+    {
+        static readonly Dictionary<string, int> values = new Dictionary<string, int>();
+
+        public static int GetInt(string key) => GetInt(key, 0);
+        public static int GetInt(string key, int defaultValue) => values.TryGetValue(key, out var v) ? v : defaultValue;
+        public static void SetInt(string key, int value) => values[key] = value;
+        public static void DeleteAll() => values.Clear();
+    }
+
+    public static class Physics
+    {
+        /// <summary>Hits the highest active collider at the ray's spot (within half a unit).</summary>
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo)
+        {
+            hitInfo = new RaycastHit
+            {
+                collider = Host.Active().Select(o => o.collider).Where(c => c != null)
+                    .Where(c => Math.Abs(c.transform.position.x - ray.origin.x) <= 0.5f &&
+                                Math.Abs(c.transform.position.z - ray.origin.z) <= 0.5f)
+                    .OrderByDescending(c => c.transform.position.y).FirstOrDefault()
+            };
+            return hitInfo.collider != null;
+        }
+    }
+
+    public static class GUI
+    {
+        public static GUISkin skin;
+        public static Color contentColor;
+
+        public static void Label(Rect position, string text) => Host.Label(text);
+    }
+
+    public static class Screen
+    {
+        public static int sleepTimeout;
+
+        public static void SetResolution(int width, int height, bool fullscreen) { }
+    }
+
+    public static class SleepTimeout
+    {
+        public const int NeverSleep = -1;
+        public const int SystemSetting = -2;
+    }
+
+    public static class QualitySettings
+    {
+        public static int vSyncCount;
+    }
+
+    public static class Random
+    {
+        static readonly System.Random random = new System.Random();
+
+        /// <summary>The maximum is excluded.</summary>
+        public static int Range(int min, int max) => random.Next(min, max);
+    }
+}
