@@ -75,13 +75,13 @@ namespace UnityEngine
         {
             Time.deltaTime = Time.timeScale / 60f;
             time += Time.deltaTime;
-            foreach (var b in Behaviours().Where(b => !b.started).ToList())
+            foreach (var b in Behaviours().Where(b => !b.started && b.gameObject.activeInHierarchy).ToList())
             {
                 b.started = true;
                 Call(b, "Start");
             }
-            foreach (var b in Behaviours().ToList())
-                if (b.Alive && b.gameObject.activeInHierarchy && b.started) Call(b, "Update");
+            foreach (var b in Behaviours().Where(b => b.started).ToList())
+                if (b.Alive && b.gameObject.activeInHierarchy) Call(b, "Update");
             foreach (var r in routines.ToList())
                 if (routines.Contains(r) && r.owner.Alive && time >= r.resumeAt - 1e-4) Step(r);
             foreach (var body in Active().Select(o => o.rigidbody).Where(b => b != null).ToList())
