@@ -16,22 +16,21 @@ namespace UnityEngine
         /// <summary>False for null and for a destroyed object, as in Unity.</summary>
         public static implicit operator bool(Object o) => o is not null && o.Alive;
 
-        /// <summary>Takes effect at the end of the frame, children included.</summary>
-        public static void Destroy(Object obj)
-        {
-            if (!obj) return;
-            var go = obj as GameObject ?? (obj as Component)?.gameObject;
-            if (go != null) Host.pendingDestroy.Add(go);
-        }
-
+        /// <summary>Copies a GameObject with its children and components, as Unity does.</summary>
         public static Object Instantiate(Object original) => Instantiate(original, null, null);
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) =>
             Instantiate(original, (Vector3?)position, rotation);
 
+        /// <summary>Takes effect at the end of the frame, children included.</summary>
+        public static void Destroy(Object obj)
+        {
+            if (obj) Host.pendingDestroy.Add((GameObject)obj);
+        }
+
         static Object Instantiate(Object original, Vector3? position, Quaternion? rotation)
         {
-            var source = original as GameObject ?? ((Component)original).gameObject;
+            var source = (GameObject)original;
             var map = new Dictionary<Object, Object>();
             var copy = source.CopyTree(map, null);
             if (position.HasValue) copy.transform.position = position.Value;
@@ -41,7 +40,7 @@ namespace UnityEngine
                 ((Component)pair.Value).CopyFields((Component)pair.Key, map);
             Host.Say("created " + copy.name);
             foreach (var component in map.Values.OfType<MonoBehaviour>()) Host.Call(component, "Awake");
-            return original is Component ? map[original] : copy;
+            return copy;
         }
     }
 
