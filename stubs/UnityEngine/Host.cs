@@ -80,15 +80,13 @@ namespace UnityEngine
                 b.started = true;
                 Call(b, "Start");
             }
-            foreach (var b in Behaviours().Where(b => b.started).ToList())
-                if (b.Alive && b.gameObject.activeInHierarchy) Call(b, "Update");
+            Each(Behaviours().Where(b => b.started), "Update");
             foreach (var r in routines.ToList())
                 if (routines.Contains(r) && r.owner.Alive && time >= r.resumeAt - 1e-4) Step(r);
             foreach (var body in Active().Select(o => o.rigidbody).Where(b => b != null).ToList())
                 body.transform.position = body.transform.position + body.velocity * Time.deltaTime;
             hud.Clear();
-            foreach (var b in Behaviours().ToList())
-                if (b.Alive && b.gameObject.activeInHierarchy) Call(b, "OnGUI");
+            Each(Behaviours(), "OnGUI");
             var line = string.Join(" | ", hud.Where((text, i) => i == 0 || hud[i - 1] != text));
             if (line != lastHud) Say(line == "" ? "HUD off" : "HUD " + line);
             lastHud = line;
@@ -108,6 +106,13 @@ namespace UnityEngine
         }
 
         static IEnumerable<MonoBehaviour> Behaviours() => Objects.SelectMany(o => o.components.OfType<MonoBehaviour>());
+
+        /// <summary>Calls the method on each behaviour that is still alive and active when its turn comes.</summary>
+        static void Each(IEnumerable<MonoBehaviour> behaviours, string method)
+        {
+            foreach (var b in behaviours.ToList())
+                if (b.Alive && b.gameObject.activeInHierarchy) Call(b, method);
+        }
 
         static void Remove(GameObject o, bool top)
         {
