@@ -59,13 +59,13 @@ public static class Scenes
         var layouts = Enumerable.Range(1, 10).Select(n => "S" + n.ToString("00"))
             .Concat(Enumerable.Range(1, 9).Select(n => "M" + n.ToString("00"))).Concat(new[] { "ML1", "ML2" });
         foreach (var name in layouts) typeof(GameManager).GetField(name).SetValue(manager, Layout(name));
-        manager.Coin = Asset(Coin(new GameObject("Coin")));
+        manager.Coin = Coin(new GameObject("Coin")).KeepAsAsset();
         manager.Coin2 = CoinGroup("Coin2");
         manager.Coin3 = CoinGroup("Coin3");
         foreach (var (field, tag) in new[] { ("FakeCoin", "FakeCoin"), ("PlaneX", "PlaneX"), ("PlaneS", "Map"), ("PlaneM", "Map"),
                      ("PlaneML", "Map"), ("SkyS", "Sky"), ("SkyM", "Sky"), ("SkyML", "Sky"), ("Tutorial1", "Tutorial1"),
                      ("Tutorial2", "Tutorial2"), ("Tutorial3", "Tutorial3"), ("Tutorial4", "Tutorial4") })
-            typeof(GameManager).GetField(field).SetValue(manager, Asset(Placeholder(field, tag)));
+            typeof(GameManager).GetField(field).SetValue(manager, Placeholder(field, tag).KeepAsAsset());
         manager.Player = Player();
         Fill(manager);
 
@@ -136,8 +136,6 @@ public static class Scenes
 
     static Texture2D Texture(string name) => new Texture2D(1, 1) { name = name };
 
-    static GameObject Asset(GameObject o) => o.KeepAsAsset();
-
     static GameObject Child(GameObject parent, GameObject child, Vector3 offset)
     {
         child.transform.parent = parent.transform;
@@ -162,14 +160,14 @@ public static class Scenes
         door.AddComponent<Door>();
         door.AddComponent<Collider>();
         Child(root, Coin(new GameObject("Coin")), new Vector3(-4, 0, 0));
-        return Asset(root);
+        return root.KeepAsAsset();
     }
 
     static GameObject CoinGroup(string tag)
     {
         var root = new GameObject(tag) { tag = tag };
         Child(root, Coin(new GameObject("Coin")), Vector3.zero);
-        return Asset(root);
+        return root.KeepAsAsset();
     }
 
     static GameObject Player()
@@ -180,7 +178,7 @@ public static class Scenes
         player.AddComponent<Collider>();
         control.PlayerEx = Child(player, Placeholder("PlayerEx", null), Vector3.zero);
         Fill(control);
-        return Asset(player);
+        return player.KeepAsAsset();
     }
 
     /// <summary>Makes an object a button of that id under the panel, at a spot of its own.</summary>

@@ -48,18 +48,15 @@ namespace UnityEngine
     {
         public string tag = "Untagged";
         internal bool activeSelf = true;
-        internal bool asset;
         internal readonly List<Component> components = new List<Component>();
         public Transform transform { get; }
 
-        public GameObject(string name) : this(name, true) { }
-
-        GameObject(string name, bool joins)
+        public GameObject(string name)
         {
             this.name = name;
             transform = new Transform();
             Bind(transform);
-            if (joins) Host.scene.Add(this);
+            Host.scene.Add(this);
         }
 
         public GameObject gameObject => this;
@@ -106,7 +103,6 @@ namespace UnityEngine
         /// scene and keeps them as an asset (a prefab) that Instantiate copies.</summary>
         public GameObject KeepAsAsset()
         {
-            asset = true;
             Host.scene.Remove(this);
             foreach (var child in transform.children) child.gameObject.KeepAsAsset();
             return this;
@@ -114,7 +110,7 @@ namespace UnityEngine
 
         internal GameObject CopyTree(Dictionary<Object, Object> map, Transform parent)
         {
-            var copy = new GameObject(name, true) { tag = tag, activeSelf = activeSelf };
+            var copy = new GameObject(name) { tag = tag, activeSelf = activeSelf };
             copy.transform.localPosition = transform.localPosition;
             copy.transform.localRotation = transform.localRotation;
             if (parent != null) copy.transform.SetParent(parent);
