@@ -20,7 +20,7 @@ public static class Program
         Host.Load("Logo");
     }
 
-    /// <summary>Runs one typed command; false for quit.</summary>
+    /// <summary>Runs one typed command; false for quit. One whose value can't be read prints the commands.</summary>
     public static bool Command(string line)
     {
         Console.WriteLine("> " + line);
@@ -29,10 +29,11 @@ public static class Program
         switch (words[0])
         {
             case "tap": Press(rest, 1); break;
-            case "hold": Press(string.Join(" ", words.Skip(1).SkipLast(1)), int.Parse(words.Last())); break;
-            case "key": Host.KeysDown.Add(Enum.Parse<KeyCode>(rest)); Host.Frame(); break;
-            case "tilt": Host.Tilt = new Vector3(float.Parse(words[1]), float.Parse(words[2]), 0); break;
-            case "wait": for (var i = 0; i < Math.Round(float.Parse(rest) * 60); i++) Host.Frame(); break;
+            case "hold" when int.TryParse(words.Last(), out var frames): Press(string.Join(" ", words.Skip(1).SkipLast(1)), frames); break;
+            case "key" when Enum.TryParse<KeyCode>(rest, out var key): Host.KeysDown.Add(key); Host.Frame(); break;
+            case "tilt" when words.Length == 3 && float.TryParse(words[1], out var x) && float.TryParse(words[2], out var y):
+                Host.Tilt = new Vector3(x, y, 0); break;
+            case "wait" when float.TryParse(rest, out var seconds): for (var i = 0; i < Math.Round(seconds * 60); i++) Host.Frame(); break;
             case "touch": Touch(rest); break;
             case "show": Show(rest); break;
             case "quit": return false;
