@@ -36,6 +36,17 @@ public abstract class GameTest : IDisposable
     }
 
     protected static string NewFolder() => Path.Combine(Path.GetTempPath(), "maze-tests", Guid.NewGuid().ToString("N"));
+
+    /// <summary>A new run of the program: the prefs are read afresh from a copy of these files in another folder.</summary>
+    protected static void Restart(params string[] files)
+    {
+        var restarted = NewFolder();
+        Directory.CreateDirectory(restarted);
+        foreach (var file in files)
+            File.Copy(Path.Combine(Application.persistentDataPath, file), Path.Combine(restarted, file));
+        Application.persistentDataPath = restarted;
+    }
+
     protected string Printed => printed.ToString();
     protected static GameObject Get(string name) => Program.Named(name, false);
     protected static bool Shown(string name) => Get(name).activeInHierarchy;

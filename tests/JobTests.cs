@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -159,10 +158,7 @@ public class JobTests : GameTest
         Assert.Equal("StarsTexture3", TextureOf("Stars01"));
         Assert.Null(Get("Locks02"));
 
-        var restarted = NewFolder();
-        Directory.CreateDirectory(restarted);
-        File.Copy(Path.Combine(Application.persistentDataPath, "PlayerPrefs.txt"), Path.Combine(restarted, "PlayerPrefs.txt"));
-        Application.persistentDataPath = restarted;
+        Restart("PlayerPrefs.txt", "UnityPlayerPrefs.txt");
         Open("Map1");
         Assert.Equal(4, Score.GetStarsList[1]);
         Assert.Equal(time, Score.TimeScoreList[1]);

@@ -121,11 +121,12 @@ public class RuleTests : GameTest
     }
 
     [Fact]
-    public void ItemManager_ASpentItemStaysSpentAndNoneIsSpentAtZero()
+    public void ItemManager_ASpentItemStaysSpentInANewRunAndNoneIsSpentAtZero()
     {
         UnityEngine.PlayerPrefs.SetInt("zc", 0);
         Play("Map1", 1);
         Run("tap Bomb", "tap Zoom");
+        Restart("UnityPlayerPrefs.txt");
         Open("Map1");
         var items = GameObject.Find("_ItemManager").GetComponent<ItemManager>();
         Assert.Equal(19, items.bc);

@@ -41,22 +41,67 @@ namespace UnityEngine
         public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
         /// <summary>Settable here, by the host and the tests.</summary>
         public static string persistentDataPath =
-            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ball-maze");
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData,
+                Environment.SpecialFolderOption.DoNotVerify), "ball-maze");
 
         /// <summary>The scene is swapped at the end of the frame.</summary>
         public static void LoadLevel(string name) => Host.pendingLoad = name;
         public static void OpenURL(string url) => Host.Say("open " + url);
     }
 
-    /// <summary>Ints in memory for the life of the process.</summary>
+    /// <summary>Ints that outlive the program, as Unity keeps them: in their own file in
+    /// persistentDataPath, written whenever a value changes.</summary>
     public static class PlayerPrefs
     {
-        static readonly Dictionary<string, int> values = new Dictionary<string, int>();
+        static readonly IntFile file = new IntFile("UnityPlayerPrefs.txt");
 
         public static int GetInt(string key) => GetInt(key, 0);
-        public static int GetInt(string key, int defaultValue) => values.TryGetValue(key, out var v) ? v : defaultValue;
-        public static void SetInt(string key, int value) => values[key] = value;
-        public static void DeleteAll() => values.Clear();
+        public static int GetInt(string key, int defaultValue) => file.Values.TryGetValue(key, out var v) ? v : defaultValue;
+
+        public static void SetInt(string key, int value)
+        {
+            if (file.Values.TryGetValue(key, out var old) && old == value) return;
+            file.Values[key] = value;
+            file.Write();
+        }
+
+        public static void DeleteAll()
+        {
+            file.Values.Clear();
+            file.Write();
+        }
+    }
+
+    /// <summary>Ints kept in one file of that name in Application.persistentDataPath, for both prefs
+    /// stand-ins: read on first use and again when persistentDataPath has changed.</summary>
+    internal sealed class IntFile
+    {
+        readonly string name;
+        Dictionary<string, int> values;
+        string loadedFrom;
+
+        public IntFile(string name) { this.name = name; }
+
+        string FilePath => Path.Combine(Application.persistentDataPath, name);
+
+        public Dictionary<string, int> Values
+        {
+            get
+            {
+                if (values != null && loadedFrom == FilePath) return values;
+                loadedFrom = FilePath;
+                values = File.Exists(FilePath)
+                    ? File.ReadAllLines(FilePath).Select(l => l.Split('=')).ToDictionary(p => p[0], p => int.Parse(p[1]))
+                    : new Dictionary<string, int>();
+                return values;
+            }
+        }
+
+        public void Write()
+        {
+            Directory.CreateDirectory(Application.persistentDataPath);
+            File.WriteAllLines(FilePath, Values.Select(p => p.Key + "=" + p.Value));
+        }
     }
 
     public static class Physics
