@@ -60,8 +60,8 @@ public static class Scenes
             .Concat(Enumerable.Range(1, 9).Select(n => "M" + n.ToString("00"))).Concat(new[] { "ML1", "ML2" });
         foreach (var name in layouts) typeof(GameManager).GetField(name).SetValue(manager, Layout(name));
         manager.Coin = Coin(new GameObject("Coin")).KeepAsAsset();
-        manager.Coin2 = CoinGroup("Coin2");
-        manager.Coin3 = CoinGroup("Coin3");
+        manager.Coin2 = ExtraCoin("Coin2");
+        manager.Coin3 = ExtraCoin("Coin3");
         foreach (var (field, tag) in new[] { ("FakeCoin", "FakeCoin"), ("PlaneX", "PlaneX"), ("PlaneS", "Map"), ("PlaneM", "Map"),
                      ("PlaneML", "Map"), ("SkyS", "Sky"), ("SkyM", "Sky"), ("SkyML", "Sky"), ("Tutorial1", "Tutorial1"),
                      ("Tutorial2", "Tutorial2"), ("Tutorial3", "Tutorial3"), ("Tutorial4", "Tutorial4") })
@@ -163,11 +163,12 @@ public static class Scenes
         return root.KeepAsAsset();
     }
 
-    static GameObject CoinGroup(string tag)
+    /// <summary>An extra coin carries its own tag, which Reset removes it by.</summary>
+    static GameObject ExtraCoin(string tag)
     {
-        var root = new GameObject(tag) { tag = tag };
-        Child(root, Coin(new GameObject("Coin")), Vector3.zero);
-        return root.KeepAsAsset();
+        var coin = Coin(new GameObject(tag));
+        coin.tag = tag;
+        return coin.KeepAsAsset();
     }
 
     static GameObject Player()

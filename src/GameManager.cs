@@ -2237,11 +2237,12 @@ yield return new WaitForSeconds(1f);
 		}
 
 		// The per-range totalCoin values set above are replaced here by a count of objects tagged
-		// "Coin" in the scene. The layout prefab must therefore be instantiated before this line
-		// for the count to include its coins. The count is taken in the same frame as the
-		// Instantiate calls, so objects from the previous level that were passed to Destroy in
-		// Reset can still be counted.
-		totalCoin = GameObject.FindGameObjectsWithTag("Coin").Length;
+		// "Coin", "Coin2" or "Coin3" in the scene. The layout prefab and the extra coins must
+		// therefore be instantiated before this line for the count to include them. The count is
+		// taken in the same frame as the Instantiate calls, so objects from the previous level
+		// that were passed to Destroy in Reset can still be counted.
+		totalCoin = GameObject.FindGameObjectsWithTag("Coin").Length + GameObject.FindGameObjectsWithTag("Coin2").Length
+			+ GameObject.FindGameObjectsWithTag("Coin3").Length;
 		// Door is looked up by name after the layout prefab is created. FoundCoin uses this
 		// reference, so a layout without an object named "Door" leaves it null.
 		Door = GameObject.Find("Door");

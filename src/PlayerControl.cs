@@ -424,7 +424,7 @@ public class PlayerControl : MonoBehaviour
 
     void OnTriggerEnter(Collider other)
     {
-        if ((coincounter >= 1)&&(other.tag == "Coin"))
+        if ((coincounter >= 1)&&(other.tag == "Coin" || other.tag == "Coin2" || other.tag == "Coin3"))
         {
             Destroy(other.gameObject);
             // Zeroed on pickup, so a second coin touched before the next Update copies time again

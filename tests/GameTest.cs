@@ -74,11 +74,12 @@ public abstract class GameTest : IDisposable
         Run("tap Level" + level.ToString("00"), "wait 1.1", "tap OkContinue");
     }
 
-    /// <summary>Takes the coins once the clock has run, then touches the door.</summary>
+    /// <summary>Takes the coins (the layout's, then the extra Coin2 and Coin3) once the clock has run,
+    /// then touches the door.</summary>
     protected static void Clear(float seconds = 1.1f, int coins = 1)
     {
         Run("wait " + seconds);
-        for (var i = 0; i < coins; i++) Run("touch Coin");
+        for (var i = 1; i <= coins; i++) Run(i == 1 ? "touch Coin" : "touch Coin" + i);
         Run("touch Door", "wait 0.1");
     }
 

@@ -79,7 +79,7 @@ public class RuleTests : GameTest
         Assert.False(door.FindAllCoin);
         Run("touch Door");
         Assert.True(Manager.onGUI);
-        Run("touch Coin");
+        Run("touch Coin2");
         Assert.True(door.FindAllCoin);
     }
 
