@@ -130,7 +130,7 @@ public class AdManager : MonoBehaviour
 			  Application.OpenURL(AdCountLink);
 		    }
 
-		    if(ButtonPressed.id == "AdLoadingLink")
+		    if(ButtonPressed.id == "AdLoadingLink" && AdLoadingLink != null)
 		    {
 			  Application.OpenURL(AdLoadingLink);
 		    }

@@ -5,7 +5,7 @@ public class Coins : MonoBehaviour
     void Update()
 	
     {
-      transform.Rotate( new Vector3(0, transform.rotation.y + 150 * Time.deltaTime, 0) ); 
+      transform.Rotate( new Vector3(0, 150 * Time.deltaTime, 0) ); 
     }
 	
 	void OnTriggerEnter (Collider other)

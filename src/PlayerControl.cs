@@ -157,7 +157,7 @@ public class PlayerControl : MonoBehaviour
                 HurryUpReset();
             }
 
-            if (GameManager.time == 120)
+            if (GameManager.time == 0)
             {
                 PlayerEx.renderer.material.mainTexture = PlayerEx1;
             }
@@ -181,7 +181,7 @@ public class PlayerControl : MonoBehaviour
                 HurryUpReset();
             }
 
-            if (GameManager.time == 150)
+            if (GameManager.time == 0)
             {
                 PlayerEx.renderer.material.mainTexture = PlayerEx1;
             }
@@ -205,7 +205,7 @@ public class PlayerControl : MonoBehaviour
                 HurryUpReset();
             }
 
-            if (GameManager.time == 150)
+            if (GameManager.time == 0)
             {
                 PlayerEx.renderer.material.mainTexture = PlayerEx1;
             }
@@ -229,7 +229,7 @@ public class PlayerControl : MonoBehaviour
                 HurryUpReset();
             }
 
-            if (GameManager.time == 150)
+            if (GameManager.time == 0)
             {
                 PlayerEx.renderer.material.mainTexture = PlayerEx1;
             }
