@@ -278,18 +278,18 @@ public class PlayerControl : MonoBehaviour
                 {
                     // Keeps the screen awake during tilt play, when the player may not touch the
                     // screen for long stretches.
-                    Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+                    Screen.sleepTimeout = SleepTimeout.NeverSleep;
                 }
                 else if (GameManager.time >= 0)
                 {
-                    Screen.sleepTimeout = (int)SleepTimeout.SystemSetting;
+                    Screen.sleepTimeout = SleepTimeout.SystemSetting;
                 }
             }
         }
         else if (!GameManager.SensorOn)
         {
             // In arrow mode, screen sleep goes back to the system setting on every frame.
-            Screen.sleepTimeout = (int)SleepTimeout.SystemSetting;
+            Screen.sleepTimeout = SleepTimeout.SystemSetting;
             // GetMouseButton is true for every frame the button is held, so force keeps being
             // added while an arrow is pressed.
             if (Input.GetMouseButton(0))
