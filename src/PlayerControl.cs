@@ -449,11 +449,11 @@ public class PlayerControl : MonoBehaviour
         rigidbody.AddForce(targetVelocity);
 
 
-        Vector3 strange = Camera.main.transform.TransformDirection(Vector3.right);
-        strange.y = 0f;
-        strange = strange.normalized;
+        Vector3 right = Camera.main.transform.TransformDirection(Vector3.right);
+        right.y = 0f;
+        right = right.normalized;
 
-        Vector3 speedx = strange * Input.GetAxis("Horizontal");
+        Vector3 speedx = right * Input.GetAxis("Horizontal");
 
         speedx = speedx * 180;
         rigidbody.AddForce(speedx);
